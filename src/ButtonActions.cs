@@ -66,6 +66,10 @@ public class ButtonActions : MonoBehaviour {
 	{
 		GameObject go2=GameObject.Find("Levels");
 		Debug.Log ("xval=" + go2.transform.localPosition.x + "");
+		if(go2.transform.localPosition.x==-400)
+		{
+			iTween.MoveBy(go2,iTween.Hash("x",400,"time",0.5f,"easetype",iTween.EaseType.linear));
+		}
 	}
 
 	public void Level1()
@@ -124,6 +128,7 @@ public class ButtonActions : MonoBehaviour {
 	
 	public void Restore()
 	{
+		GoogleIAB.queryInventory(new string[] {"com.robot.shark.attack.games.free.noads", "com.robot.shark.attack.games.free.unlocklevels"});
 		Debug.Log ("Restore here");
 		
 	}
