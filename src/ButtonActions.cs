@@ -53,22 +53,22 @@ public class ButtonActions : MonoBehaviour {
 	
 	public void LvlSelNext()
 	{
-		GameObject go2=GameObject.Find("Levels");
-		Debug.Log ("xval=" + go2.transform.localPosition.x + "");
-		if(go2.transform.localPosition.x==0)
+		GameObject levels=GameObject.Find("Levels");
+		Debug.Log ("xval=" + levels.transform.localPosition.x + "");
+		if(levels.transform.localPosition.x==0)
 		{
-			iTween.MoveBy(go2,iTween.Hash("x",-400,"time",0.5f,"easetype",iTween.EaseType.linear));
+			iTween.MoveBy(levels,iTween.Hash("x",-400,"time",0.5f,"easetype",iTween.EaseType.linear));
 		}
 		
 	}
 	
 	public void LvlSelPrev()
 	{
-		GameObject go2=GameObject.Find("Levels");
-		Debug.Log ("xval=" + go2.transform.localPosition.x + "");
-		if(go2.transform.localPosition.x==-400)
+		GameObject levels=GameObject.Find("Levels");
+		Debug.Log ("xval=" + levels.transform.localPosition.x + "");
+		if(levels.transform.localPosition.x==-400)
 		{
-			iTween.MoveBy(go2,iTween.Hash("x",400,"time",0.5f,"easetype",iTween.EaseType.linear));
+			iTween.MoveBy(levels,iTween.Hash("x",400,"time",0.5f,"easetype",iTween.EaseType.linear));
 		}
 	}
 
