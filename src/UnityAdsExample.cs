@@ -27,9 +27,7 @@ public class UnityAdsExample : MonoBehaviour
 
     private void Start()
     {
-        string gameId = null;
-
-        gameId = this.androidGameId;
+        string gameId = this.androidGameId;
 
         // Skipped on unsupported platforms, and when an earlier scene already initialized ads, so
         // reloading this scene never initializes twice.
