@@ -54,7 +54,7 @@ public class ButtonActions : MonoBehaviour {
 	public void LvlSelNext()
 	{
 		GameObject levels=GameObject.Find("Levels");
-		Debug.Log ("xval=" + levels.transform.localPosition.x + "");
+		Debug.Log ("xval=" + levels.transform.localPosition.x);
 		if(levels.transform.localPosition.x==0)
 		{
 			iTween.MoveBy(levels,iTween.Hash("x",-400,"time",0.5f,"easetype",iTween.EaseType.linear));
@@ -65,7 +65,7 @@ public class ButtonActions : MonoBehaviour {
 	public void LvlSelPrev()
 	{
 		GameObject levels=GameObject.Find("Levels");
-		Debug.Log ("xval=" + levels.transform.localPosition.x + "");
+		Debug.Log ("xval=" + levels.transform.localPosition.x);
 		if(levels.transform.localPosition.x==-400)
 		{
 			iTween.MoveBy(levels,iTween.Hash("x",400,"time",0.5f,"easetype",iTween.EaseType.linear));
