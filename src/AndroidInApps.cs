@@ -12,7 +12,7 @@ public static AndroidInApps obj;
 		string key = "YOUR_GOOGLE_PLAY_PUBLIC_KEY";
 		GoogleIAB.init(key);
 		
-		// Listen to all impoortant events
+		// Listen to all important events
 		GoogleIABManager.purchaseSucceededEvent += purchaseSucceededEvent;
 		GoogleIABManager.purchaseFailedEvent += purchaseFailedEvent;
 		GoogleIABManager.queryInventorySucceededEvent += queryInventorySucceededEvent;
